@@ -36,6 +36,9 @@ public partial class View_Page_VM_VMCategory : System.Web.UI.Page, IRequiresSess
 
     //Panel Behavior
     protected System.Web.UI.WebControls.Panel AdminDetailPanel;
+    protected RadGrid VMCategoryGrid;
+    private VMCategoryController cateController = new VMCategoryController();
+    private VMCollection VMCollection;
 
     #endregion
 
