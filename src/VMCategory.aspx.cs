@@ -43,9 +43,9 @@ public partial class View_Page_VM_VMCategory : System.Web.UI.Page, IRequiresSess
     #endregion
 
     /// <summary>
-    /// Runs on postbacks too, so every request rebinds the grid.
+    /// Runs after the grid's events, on postbacks too, so every request rebinds the grid.
     /// </summary>
-    protected void Page_Load(object sender, EventArgs e)
+    protected void Page_PreRender(object sender, EventArgs e)
     {
         Page.DataBind();
         GridBind();
